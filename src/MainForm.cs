@@ -2073,7 +2073,7 @@ namespace _pelteVik
                 {
                     // Declining returns without changes. A download that does not end with
                     // DialogResult.OK shows an error and returns.
-                    string messageString = string.Format(@"آیا مایلید فایل با حجم {0} را دانلود نمایید؟", Helper.getFileSize(file.filesize));
+                    string messageString = string.Format(@"آیا مایلید فایل با حجم {0} را دانلود نمایید؟", Helper.GetFileSize(file.filesize));
                     DialogResult result = MessageBox.Show(messageString, @"پیام سیستم", MessageBoxButtons.YesNo);
                     if (result == DialogResult.Yes)
                     {
