@@ -49,8 +49,8 @@ namespace fenrerio.Tests
                 Assert.Equal(4, Ui.Get<Panel>(form, "Panel_SuggestionMovingFilm").Controls.Count);
                 Assert.Equal(3, Ui.Get<Panel>(form, "Panel_LastContentMovingFilm").Controls.Count);
                 var profile = Ui.Get<FlowLayoutPanel>(form, "FlowLayoutPanel_ProductList");
-                Assert.Contains(Descend(profile), c => c.Text == "سارا محمدی");
-                Assert.Contains(Descend(profile), c => c.Text == "دانشگاه نمونه");
+                Assert.Contains(Ui.Descend(profile), c => c.Text == "سارا محمدی");
+                Assert.Contains(Ui.Descend(profile), c => c.Text == "دانشگاه نمونه");
                 Ui.Close(form);
             });
         }
@@ -95,7 +95,7 @@ namespace fenrerio.Tests
                 Ui.Call(form, "ProductType_Click", Ui.Get<Label>(form, "Label_Bookmarks"), EventArgs.Empty);
                 var list = Ui.Get<FlowLayoutPanel>(form, "FlowLayoutPanel_ProductList");
                 Assert.Equal(new[] { "ده نکته برای یادگیری بهتر", "فیلم معرفی دوره ها", "آموزش پیشرفته اکسل" },
-                    Descend(list).OfType<Label>().Select(l => l.Text));
+                    Ui.Descend(list).OfType<Label>().Select(l => l.Text));
                 Ui.Close(form);
 
                 form = Ui.SignIn("reza", "reza-5678");
@@ -124,7 +124,7 @@ namespace fenrerio.Tests
                 Ui.Call(form, "ProductType_Click", Ui.Get<Label>(form, "Label_Product"), EventArgs.Empty);
                 var list = Ui.Get<FlowLayoutPanel>(form, "FlowLayoutPanel_ProductList");
                 Assert.Equal(3, list.Controls.Count);
-                var picture = Descend(list).OfType<PictureBox>().First();
+                var picture = Ui.Descend(list).OfType<PictureBox>().First();
                 Assert.NotNull(picture.Image);
                 Assert.Null(picture.ImageLocation);
                 Ui.Close(form);
@@ -153,16 +153,6 @@ namespace fenrerio.Tests
             });
             var error = Assert.Throws<WebException>(() => new WebClient().DownloadString("http://127.0.0.1:8808/myproducts?token=" + userLogin.token));
             Assert.Equal(HttpStatusCode.Forbidden, ((HttpWebResponse)error.Response).StatusCode);
-        }
-
-        public static System.Collections.Generic.IEnumerable<Control> Descend(Control control)
-        {
-            foreach (Control child in control.Controls)
-            {
-                yield return child;
-                foreach (var grandchild in Descend(child))
-                    yield return grandchild;
-            }
         }
     }
 }

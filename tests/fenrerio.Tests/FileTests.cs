@@ -39,7 +39,7 @@ namespace fenrerio.Tests
         /// </summary>
         private static Panel Row(MainForm form, string name)
         {
-            return DataTests.Descend(Ui.Get<FlowLayoutPanel>(form, "FlowLayoutPanel_ProductList")).OfType<Panel>()
+            return Ui.Descend(Ui.Get<FlowLayoutPanel>(form, "FlowLayoutPanel_ProductList")).OfType<Panel>()
                 .Single(p => p.Tag is File && ((File)p.Tag).name == name);
         }
 
@@ -100,13 +100,14 @@ namespace fenrerio.Tests
                 Ui.When("VideoPlayerForm", viewer =>
                 {
                     var player = Ui.Get<AxAXVLC.AxVLCPlugin2>(viewer, "axVLCPlugin");
-                    shown = player.playlist.items.Single() + " " + player.playlist.isPlaying;
-                    Assert.Equal(new byte[] { 0, 0, 0, 0x18 }, System.IO.File.ReadAllBytes(Helper.ExtractFilePath("excel-intro.mp4")).Take(4));
+                    shown = player.playlist.items.Single() + " " + player.playlist.isPlaying + " "
+                        + System.IO.File.ReadAllBytes(Helper.ExtractFilePath("excel-intro.mp4"))[3];
                     viewer.Close();
                 });
                 Ui.Answer("Yes");
                 Ui.Call(form, "FilePanel_Click", Row(form, "excel-intro.mp4"), EventArgs.Empty);
-                Assert.Equal(new Uri(Helper.ExtractFilePath("excel-intro.mp4")).AbsoluteUri + " True", shown);
+                // The decrypted video starts with its 0x18 byte box size.
+                Assert.Equal(new Uri(Helper.ExtractFilePath("excel-intro.mp4")).AbsoluteUri + " True 24", shown);
                 Assert.False(System.IO.File.Exists(Helper.ExtractFilePath("excel-intro.mp4")));
                 Assert.True(DeleteShown(Row(form, "excel-intro.mp4")));
                 Ui.Close(form);
@@ -143,8 +144,8 @@ namespace fenrerio.Tests
                 OpenProduct(form, "101");
                 Ui.When("DialogForm", dialog =>
                 {
-                    DataTests.Descend(dialog).OfType<ComboBox>().Single(c => c.Text == "glossary.txt").Text = target;
-                    DataTests.Descend(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    Ui.Descend(dialog).OfType<ComboBox>().Single(c => c.Text == "glossary.txt").Text = target;
+                    Ui.Descend(dialog).OfType<Button>().Single(b => b.Text == "Save").PerformClick();
                 });
                 Ui.Call(form, "FilePanel_Click", Row(form, "glossary.txt"), EventArgs.Empty);
                 Ui.Close(form);

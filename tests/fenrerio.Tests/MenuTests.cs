@@ -26,7 +26,7 @@ namespace fenrerio.Tests
                 Assert.Equal("تماس با ما", Ui.Get<Label>(form, "Label_SelectedCategory").Text);
                 var list = Ui.Get<FlowLayoutPanel>(form, "FlowLayoutPanel_ProductList");
                 Assert.Equal(5, list.Controls.OfType<TableLayoutPanel>().Count());
-                Assert.Contains(DataTests.Descend(list), c => c.Text == "آدرس دفتر مرکزی");
+                Assert.Contains(Ui.Descend(list), c => c.Text == "آدرس دفتر مرکزی");
                 Ui.Close(form);
             });
         }

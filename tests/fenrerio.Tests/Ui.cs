@@ -103,6 +103,19 @@ namespace fenrerio.Tests
             timer.Start();
         }
 
+        /// <summary>
+        /// Every control below control.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<Control> Descend(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                yield return child;
+                foreach (var grandchild in Descend(child))
+                    yield return grandchild;
+            }
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
