@@ -48,12 +48,10 @@ namespace _pelteVik.Classes
                 var salt = new byte[16];
                 using (var random = RandomNumberGenerator.Create())
                     random.GetBytes(salt);
-                var userLogin = Save<UserLogin>("login", json);
-                var saved = JObject.Parse(System.IO.File.ReadAllText(savedPath));
-                saved["login_salt"] = Convert.ToBase64String(salt);
-                saved["login_hash"] = Hash(userName, password, salt);
-                System.IO.File.WriteAllText(savedPath, saved.ToString());
-                return userLogin;
+                var answer = JObject.Parse(json);
+                answer["login_salt"] = Convert.ToBase64String(salt);
+                answer["login_hash"] = Hash(userName, password, salt);
+                return Save<UserLogin>("login", answer.ToString());
             }
             catch (WebException ex) when (ex.Status == WebExceptionStatus.ProtocolError)
             {
