@@ -233,12 +233,22 @@ namespace _pelteVik
 
         /// <summary>
         /// Offline, a local picture is read with Image.FromFile, which keeps the file open while
-        /// the image is in use. Online, the web address loads in the background.
+        /// the image is in use, and a missing or unreadable file falls back to no_image. Online,
+        /// the web address loads in the background.
         /// </summary>
         private void FillUserInfo()
         {
             if (ManageData.isOffLine && userLogin.user.local_picture != null)
-                PictureBox_UserPic.Image = Image.FromFile(userLogin.user.local_picture);
+            {
+                try
+                {
+                    PictureBox_UserPic.Image = Image.FromFile(userLogin.user.local_picture);
+                }
+                catch
+                {
+                    PictureBox_UserPic.Image = Properties.Resources.no_image;
+                }
+            }
             else if (!string.IsNullOrEmpty(userLogin.user.picture))
                 PictureBox_UserPic.ImageLocation = userLogin.user.picture;
             else
@@ -250,12 +260,12 @@ namespace _pelteVik
             if (suggestion == null)
                 return;
 
-            // Any missing list aborts before Controls.Clear, so the cards from the previous load
+            // Any missing list aborts before ClearControls, so the cards from the previous load
             // stay on screen.
             if (suggestion.product == null || suggestion.product_kit == null || suggestion.college == null)
                 return;
 
-            Panel_SuggestionMovingFilm.Controls.Clear();
+            ClearControls(Panel_SuggestionMovingFilm.Controls);
             // The film has one frame-wide slot per item across all three lists. For example, 2
             // products, 1 kit and 0 colleges in the 260 px frame give a 780 px film.
             Panel_SuggestionMovingFilm.Width =
@@ -495,7 +505,7 @@ namespace _pelteVik
             if (lastContent.product == null || lastContent.product_kit == null || lastContent.college == null)
                 return;
 
-            Panel_LastContentMovingFilm.Controls.Clear();
+            ClearControls(Panel_LastContentMovingFilm.Controls);
             Panel_LastContentMovingFilm.Width =
                 Panel_LastContentFrame.Width * (lastContent.product.Count + lastContent.product_kit.Count + lastContent.college.Count);
 
@@ -752,6 +762,26 @@ namespace _pelteVik
         }
 
         /// <summary>
+        /// Takes the controls of a view that is being rebuilt out of it and disposes them with
+        /// their children, fonts and pictures, so that no handle or picture file stays held.
+        /// </summary>
+        private static void ClearControls(Control.ControlCollection controls)
+        {
+            while (controls.Count > 0)
+            {
+                Control control = controls[controls.Count - 1];
+                ClearControls(control.Controls);
+                // A font that is the parent's is inherited, not the control's own.
+                if (control.Font != control.Parent.Font)
+                    control.Font.Dispose();
+                PictureBox picture = control as PictureBox;
+                if (picture != null && picture.Image != null && picture.Image != picture.ErrorImage)
+                    picture.Image.Dispose();
+                control.Dispose();
+            }
+        }
+
+        /// <summary>
         /// Rebuilds FlowLayoutPanel_ProductList for one menu row. It returns before touching
         /// anything when there is no product data, so the previous view stays. Bookmark, Profile
         /// and AboutUs use an empty list so that the empty-list block below also runs for them.
@@ -818,7 +848,7 @@ namespace _pelteVik
 
             // Cleared after the switch, so an unknown type returns with the previous contents
             // still shown.
-            FlowLayoutPanel_ProductList.Controls.Clear();
+            ClearControls(FlowLayoutPanel_ProductList.Controls);
             if (type == ProductType.Bookmark)
             {
                 Label_SelectedCategory.Text = @"نشان شده های من";
@@ -913,10 +943,20 @@ namespace _pelteVik
                     productPicture.Click += ProductPanelChildren_Click;
                     productPicture.MouseEnter += ProductionChild_MouseEnter;
                     productPicture.MouseLeave += ProductionChild_MouseLeave;
-                    // Offline, the local copy is read synchronously. Online, ImageLocation loads
-                    // in the background with InitialImage shown meanwhile.
+                    // Offline, the local copy is read synchronously, and a missing or unreadable
+                    // file falls back to no_image. Online, ImageLocation loads in the background
+                    // with InitialImage shown meanwhile.
                     if (ManageData.isOffLine && !string.IsNullOrEmpty(item.local_picture))
-                        productPicture.Image = Image.FromFile(item.local_picture);
+                    {
+                        try
+                        {
+                            productPicture.Image = Image.FromFile(item.local_picture);
+                        }
+                        catch
+                        {
+                            productPicture.Image = Properties.Resources.no_image;
+                        }
+                    }
                     else if (!string.IsNullOrEmpty(item.picture))
                         productPicture.ImageLocation = item.picture;
                     else
@@ -1084,7 +1124,16 @@ namespace _pelteVik
                     productPicture.MouseEnter += ProductionChild_MouseEnter;
                     productPicture.MouseLeave += ProductionChild_MouseLeave;
                     if (ManageData.isOffLine && !string.IsNullOrEmpty(pedia.local_picture))
-                        productPicture.Image = Image.FromFile(pedia.local_picture);
+                    {
+                        try
+                        {
+                            productPicture.Image = Image.FromFile(pedia.local_picture);
+                        }
+                        catch
+                        {
+                            productPicture.Image = Properties.Resources.no_image;
+                        }
+                    }
                     else if (!string.IsNullOrEmpty(pedia.picture))
                         productPicture.ImageLocation = pedia.picture;
                     else
@@ -1150,7 +1199,16 @@ namespace _pelteVik
                     InitialImage = Properties.Resources.wait,
                 };
                 if (ManageData.isOffLine && !string.IsNullOrEmpty(userLogin.user.local_picture))
-                    userPicture.Image = Image.FromFile(userLogin.user.local_picture);
+                {
+                    try
+                    {
+                        userPicture.Image = Image.FromFile(userLogin.user.local_picture);
+                    }
+                    catch
+                    {
+                        userPicture.Image = Properties.Resources.no_image;
+                    }
+                }
                 else if (!string.IsNullOrEmpty(userLogin.user.picture))
                     userPicture.ImageLocation = userLogin.user.picture;
                 else
@@ -1645,7 +1703,16 @@ namespace _pelteVik
             // currency word.
             Label_PriceValue.Text = productInfo.price == 0 ? @"رایگان" : productInfo.price + @" تومان";
             if (ManageData.isOffLine && !string.IsNullOrEmpty(productInfo.local_picture))
-                PictureBox_SelectedProductPicture.Image = Image.FromFile(productInfo.local_picture);
+            {
+                try
+                {
+                    PictureBox_SelectedProductPicture.Image = Image.FromFile(productInfo.local_picture);
+                }
+                catch
+                {
+                    PictureBox_SelectedProductPicture.Image = Properties.Resources.no_image;
+                }
+            }
             else if (!string.IsNullOrEmpty(productInfo.picture))
                 PictureBox_SelectedProductPicture.ImageLocation = productInfo.picture;
             else
@@ -1655,7 +1722,7 @@ namespace _pelteVik
             // the outer panel.
             selectedProductControl = father;
 
-            FlowLayoutPanel_ProductList.Controls.Clear();
+            ClearControls(FlowLayoutPanel_ProductList.Controls);
             // Products without files get only a link to their web page, and no file table is
             // built.
             if (productInfo.files.Count == 0)
@@ -2099,6 +2166,7 @@ namespace _pelteVik
                 }
                 else
                 {
+                    string directoryPath = null;
                     try
                     {
                         byte[] dataToDecrypt = System.IO.File.ReadAllBytes(fileAddress);
@@ -2114,7 +2182,7 @@ namespace _pelteVik
                         // second path derived from file.name.
                         byte[] decryptedData = Helper.DecryptData(dataToDecrypt, file.password);
 
-                        var directoryPath = Helper.ExtractFilePath(file.name);
+                        directoryPath = Helper.ExtractFilePath(file.name);
                         // WriteAllBytes replaces any file already at that path.
                         System.IO.File.WriteAllBytes(directoryPath, decryptedData);
 
@@ -2127,9 +2195,8 @@ namespace _pelteVik
                                 // stays on disk for as long as the player is open.
                                 try
                                 {
-                                    VideoPlayerForm videoForm = new VideoPlayerForm(directoryPath, file.name);
-                                    videoForm.ShowDialog();
-                                    videoForm.Close();
+                                    using (VideoPlayerForm videoForm = new VideoPlayerForm(directoryPath, file.name))
+                                        videoForm.ShowDialog();
                                 }
                                 catch (Exception vlcEx)
                                 {
@@ -2142,9 +2209,8 @@ namespace _pelteVik
                                     {
                                         try
                                         {
-                                            VideoPlayerForm videoForm = new VideoPlayerForm(directoryPath, file.name);
-                                            videoForm.ShowDialog();
-                                            videoForm.Close();
+                                            using (VideoPlayerForm videoForm = new VideoPlayerForm(directoryPath, file.name))
+                                                videoForm.ShowDialog();
                                         }
                                         catch (Exception ex)
                                         {
@@ -2166,25 +2232,21 @@ namespace _pelteVik
 VLC Player (32 bit)", @"پیام سیستم", MessageBoxButtons.OK);
                                         return;
                                     }
+                                    else
+                                        throw;
                                 }
                                 #endregion
-                                // Messages matching neither check end up here, so the plaintext
-                                // copy is still deleted below.
                                 break;
                             case Helper.FileType.PDF:
                                 #region Open PDF
                                 // The PDF viewer has no retry; any failure goes to the outer
                                 // catch.
-                                PdfDisplayerForm pdfForm = new PdfDisplayerForm(directoryPath, file.name);
-                                pdfForm.ShowDialog();
-                                pdfForm.Close();
+                                using (PdfDisplayerForm pdfForm = new PdfDisplayerForm(directoryPath, file.name))
+                                    pdfForm.ShowDialog();
                                 #endregion
                                 break;
                         }
 
-                        // Runs after the modal viewer has closed. The encrypted copy at
-                        // fileAddress stays for the next opening.
-                        System.IO.File.Delete(directoryPath);
                         // Rebuilds the rows so that a file just downloaded or copied now shows the
                         // play and delete icons.
                         ProductPanel_Click(selectedProductControl, EventArgs.Empty);
@@ -2194,6 +2256,14 @@ VLC Player (32 bit)", @"پیام سیستم", MessageBoxButtons.OK);
                         // One handler covers read, decrypt, write and viewer errors, and asks the
                         // user to delete the file and download it again.
                         MessageBox.Show(@"خطا در بازکردن فایل، لطفا فایل را حذف کرده و دوباره دانلود کنید", @"پیام سیستم", MessageBoxButtons.OK);
+                    }
+                    finally
+                    {
+                        // Runs after the modal viewer has closed, and after every return or error
+                        // above too, so no decrypted copy is left. The encrypted copy at
+                        // fileAddress stays for the next opening.
+                        if (directoryPath != null)
+                            System.IO.File.Delete(directoryPath);
                     }
                 }
             }

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Windows.Forms;
@@ -132,10 +133,17 @@ namespace fenrerio.Tests
                 // Offline, the last online user signs in again with the same password only.
                 Assert.Null(ManageData.GetInstance().login("sara", "wrong"));
                 Assert.Null(ManageData.GetInstance().login("reza", "reza-5678"));
+                // Saved pictures gone from the store show no image instead of stopping the views.
+                foreach (var saved in Directory.GetFiles(Helper.picturesPath))
+                    System.IO.File.Delete(saved);
                 form = Ui.SignIn("sara", "sara-1234", false);
                 Assert.True(ManageData.isOffLine);
                 Assert.Equal(4, Ui.Get<Panel>(form, "Panel_SuggestionMovingFilm").Controls.Count);
                 Assert.NotNull(Ui.Get<PictureBox>(form, "PictureBox_UserPic").Image);
+                foreach (var row in new[] { "Label_Bookmarks", "Label_User", "Label_Product" })
+                    Ui.Call(form, "ProductType_Click", Ui.Get<Label>(form, row), EventArgs.Empty);
+                Ui.Call(form, "ProductPanel_Click", Ui.Get<FlowLayoutPanel>(form, "FlowLayoutPanel_ProductList").Controls[0].Controls[0], EventArgs.Empty);
+                Assert.NotNull(Ui.Get<PictureBox>(form, "PictureBox_SelectedProductPicture").Image);
                 Ui.Close(form);
             });
             Ui.StartPortal();

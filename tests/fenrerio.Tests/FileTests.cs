@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using _pelteVik;
@@ -110,6 +111,14 @@ namespace fenrerio.Tests
                 Assert.Equal(new Uri(Helper.ExtractFilePath("excel-intro.mp4")).AbsoluteUri + " True 24", shown);
                 Assert.False(System.IO.File.Exists(Helper.ExtractFilePath("excel-intro.mp4")));
                 Assert.True(DeleteShown(Row(form, "excel-intro.mp4")));
+
+                // A viewer that fails leaves no decrypted copy behind either.
+                var notPdf = typeof(Portal.PortalServer).GetMethod("Encrypt", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { new byte[] { 1, 2, 3 }, ((File)Row(form, "excel-basics.pdf").Tag).password, "f101a.bin" });
+                System.IO.File.WriteAllBytes(Helper.GetFileNameinDirectory("f101a.bin"), (byte[])notPdf);
+                Ui.Answer("OK");
+                Ui.Call(form, "FilePanel_Click", Row(form, "excel-basics.pdf"), EventArgs.Empty);
+                Assert.False(System.IO.File.Exists(Helper.ExtractFilePath("excel-basics.pdf")));
                 Ui.Close(form);
             });
         }

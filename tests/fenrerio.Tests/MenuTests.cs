@@ -20,11 +20,14 @@ namespace fenrerio.Tests
                 var rows = Ui.Get<TableLayoutPanel>(form, "TableLayoutPanel_ProductTypes");
                 Assert.All(rows.Controls.Cast<Control>().Where(c => rows.GetRow(c) == 0), c => Assert.Equal(Utility.menuBarSelectedBackground, c.BackColor));
 
+                var list = Ui.Get<FlowLayoutPanel>(form, "FlowLayoutPanel_ProductList");
+                var card = list.Controls[0];
                 Ui.Call(form, "ProductType_Click", Ui.Get<Label>(form, "Label_AboutUs"), EventArgs.Empty);
+                // The cards it replaces are disposed, not left to pile up.
+                Assert.True(card.IsDisposed);
                 foreach (Control control in rows.Controls)
                     Assert.Equal(rows.GetRow(control) == 6 ? Utility.menuBarSelectedBackground : rows.BackColor, control.BackColor);
                 Assert.Equal("تماس با ما", Ui.Get<Label>(form, "Label_SelectedCategory").Text);
-                var list = Ui.Get<FlowLayoutPanel>(form, "FlowLayoutPanel_ProductList");
                 Assert.Equal(5, list.Controls.OfType<TableLayoutPanel>().Count());
                 Assert.Contains(Ui.Descend(list), c => c.Text == "آدرس دفتر مرکزی");
                 Ui.Close(form);
