@@ -40,7 +40,7 @@ namespace _pelteVik
             this.Panel_LastContent = new System.Windows.Forms.Panel();
             this.Panel_LastContentFrame = new System.Windows.Forms.Panel();
             this.Panel_LastContentMovingFilm = new System.Windows.Forms.Panel();
-            this.Button_NextLastContetnt = new System.Windows.Forms.Button();
+            this.Button_NextLastContent = new System.Windows.Forms.Button();
             this.Button_PreviousLastContent = new System.Windows.Forms.Button();
             this.Label_LastContentHeader = new System.Windows.Forms.Label();
             this.Panel_SuggestionRoot = new System.Windows.Forms.Panel();
@@ -198,7 +198,7 @@ namespace _pelteVik
             // 
             this.Panel_LastContent.BackColor = System.Drawing.Color.White;
             this.Panel_LastContent.Controls.Add(this.Panel_LastContentFrame);
-            this.Panel_LastContent.Controls.Add(this.Button_NextLastContetnt);
+            this.Panel_LastContent.Controls.Add(this.Button_NextLastContent);
             this.Panel_LastContent.Controls.Add(this.Button_PreviousLastContent);
             this.Panel_LastContent.Controls.Add(this.Label_LastContentHeader);
             this.Panel_LastContent.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -225,20 +225,20 @@ namespace _pelteVik
             this.Panel_LastContentMovingFilm.Size = new System.Drawing.Size(50, 70);
             this.Panel_LastContentMovingFilm.TabIndex = 0;
             // 
-            // Button_NextLastContetnt
+            // Button_NextLastContent
             // 
-            this.Button_NextLastContetnt.FlatAppearance.BorderColor = System.Drawing.Color.DarkKhaki;
-            this.Button_NextLastContetnt.FlatAppearance.BorderSize = 0;
-            this.Button_NextLastContetnt.FlatAppearance.MouseOverBackColor = System.Drawing.Color.DarkKhaki;
-            this.Button_NextLastContetnt.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.Button_NextLastContetnt.Image = global::_pelteVik.Properties.Resources.arrowL;
-            this.Button_NextLastContetnt.Location = new System.Drawing.Point(20, 63);
-            this.Button_NextLastContetnt.Margin = new System.Windows.Forms.Padding(0);
-            this.Button_NextLastContetnt.Name = "Button_NextLastContetnt";
-            this.Button_NextLastContetnt.Size = new System.Drawing.Size(25, 25);
-            this.Button_NextLastContetnt.TabIndex = 32;
-            this.Button_NextLastContetnt.UseVisualStyleBackColor = true;
-            this.Button_NextLastContetnt.Click += new System.EventHandler(this.Button_NextLastContetnt_Click);
+            this.Button_NextLastContent.FlatAppearance.BorderColor = System.Drawing.Color.DarkKhaki;
+            this.Button_NextLastContent.FlatAppearance.BorderSize = 0;
+            this.Button_NextLastContent.FlatAppearance.MouseOverBackColor = System.Drawing.Color.DarkKhaki;
+            this.Button_NextLastContent.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.Button_NextLastContent.Image = global::_pelteVik.Properties.Resources.arrowL;
+            this.Button_NextLastContent.Location = new System.Drawing.Point(20, 63);
+            this.Button_NextLastContent.Margin = new System.Windows.Forms.Padding(0);
+            this.Button_NextLastContent.Name = "Button_NextLastContent";
+            this.Button_NextLastContent.Size = new System.Drawing.Size(25, 25);
+            this.Button_NextLastContent.TabIndex = 32;
+            this.Button_NextLastContent.UseVisualStyleBackColor = true;
+            this.Button_NextLastContent.Click += new System.EventHandler(this.Button_NextLastContent_Click);
             // 
             // Button_PreviousLastContent
             // 
@@ -1132,7 +1132,7 @@ namespace _pelteVik
         private System.Windows.Forms.TableLayoutPanel TableLayoutPanel_SuggestionAndLast;
         private System.Windows.Forms.Button Button_NextSuggest;
         private System.Windows.Forms.Panel Panel_LastContent;
-        private System.Windows.Forms.Button Button_NextLastContetnt;
+        private System.Windows.Forms.Button Button_NextLastContent;
         private System.Windows.Forms.Button Button_PreviousLastContent;
         private System.Windows.Forms.Label Label_LastContentHeader;
         private Panel Panel_SuggestionRoot;

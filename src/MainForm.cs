@@ -1870,7 +1870,7 @@ namespace _pelteVik
                     }
                     fileTypeImageBox.MouseEnter += ProductionChild_MouseEnter;
                     fileTypeImageBox.MouseLeave += ProductionChild_MouseLeave;
-                    fileTypeImageBox.Click += FilePanelCheildren_Click;
+                    fileTypeImageBox.Click += FilePanelChildren_Click;
 
                     Label nameAddressLabel = new Label()
                     {
@@ -1884,7 +1884,7 @@ namespace _pelteVik
                     };
                     nameAddressLabel.MouseEnter += ProductionChild_MouseEnter;
                     nameAddressLabel.MouseLeave += ProductionChild_MouseLeave;
-                    nameAddressLabel.Click += FilePanelCheildren_Click;
+                    nameAddressLabel.Click += FilePanelChildren_Click;
 
                     Label numAddressLabel = new Label()
                     {
@@ -1898,7 +1898,7 @@ namespace _pelteVik
                     };
                     numAddressLabel.MouseEnter += ProductionChild_MouseEnter;
                     numAddressLabel.MouseLeave += ProductionChild_MouseLeave;
-                    numAddressLabel.Click += FilePanelCheildren_Click;
+                    numAddressLabel.Click += FilePanelChildren_Click;
 
                     Label extensionAddressLabel = new Label()
                     {
@@ -1912,7 +1912,7 @@ namespace _pelteVik
                     };
                     extensionAddressLabel.MouseEnter += ProductionChild_MouseEnter;
                     extensionAddressLabel.MouseLeave += ProductionChild_MouseLeave;
-                    extensionAddressLabel.Click += FilePanelCheildren_Click;
+                    extensionAddressLabel.Click += FilePanelChildren_Click;
 
                     Label fileSizeLabel = new Label ()
                     {
@@ -1927,7 +1927,7 @@ namespace _pelteVik
                     };
                     fileSizeLabel.MouseEnter += ProductionChild_MouseEnter;
                     fileSizeLabel.MouseLeave += ProductionChild_MouseLeave;
-                    fileSizeLabel.Click += FilePanelCheildren_Click;
+                    fileSizeLabel.Click += FilePanelChildren_Click;
 
                     PictureBox statusImageBox = new PictureBox()
                     {
@@ -1955,7 +1955,7 @@ namespace _pelteVik
                     }
                     statusImageBox.MouseEnter += ProductionChild_MouseEnter;
                     statusImageBox.MouseLeave += ProductionChild_MouseLeave;
-                    statusImageBox.Click += FilePanelCheildren_Click;
+                    statusImageBox.Click += FilePanelChildren_Click;
 
                     PictureBox deleteFilePictureBox = new PictureBox()
                     {
@@ -2061,7 +2061,7 @@ namespace _pelteVik
             }
         }
 
-        private void FilePanelCheildren_Click(object sender, EventArgs e)
+        private void FilePanelChildren_Click(object sender, EventArgs e)
         {
             Control children = sender as Control;
             if (children != null && children.Parent != null)
@@ -2542,7 +2542,7 @@ VLC Player (32 bit)", @"پیام سیستم", MessageBoxButtons.OK);
 
         private void LastContentAutoMoveTimer_Tick(object sender, EventArgs e)
         {
-            Button_NextLastContetnt_Click(null, EventArgs.Empty);
+            Button_NextLastContent_Click(null, EventArgs.Empty);
         }
 
         private void Button_NextSuggest_Click(object sender, EventArgs e)
@@ -2622,7 +2622,7 @@ VLC Player (32 bit)", @"پیام سیستم", MessageBoxButtons.OK);
         /// Same targets, wrap and guard rules as Button_NextSuggest_Click, for the last-content
         /// film.
         /// </summary>
-        private void Button_NextLastContetnt_Click(object sender, EventArgs e)
+        private void Button_NextLastContent_Click(object sender, EventArgs e)
         {
             if (lastContentFirstUse)
             {

@@ -81,7 +81,7 @@ namespace fenrerio.Tests
                 Ui.Call(form, "LastContentAutoMoveTimer_Tick", null, EventArgs.Empty);
                 Ui.WaitFor(() => lastFilm.Left == 0);
                 // Next on the last card wraps to the first.
-                Ui.Call(form, "Button_NextLastContetnt_Click", null, EventArgs.Empty);
+                Ui.Call(form, "Button_NextLastContent_Click", null, EventArgs.Empty);
                 Ui.WaitFor(() => lastFilm.Left == frame - 3 * frame);
                 Ui.Close(form);
             });
