@@ -1021,24 +1021,24 @@ namespace _pelteVik
             // leave through default without adding a hint.
             if (des.Count == 0)
             {
-                string laberText;
+                string labelText;
                 string buttonText;
                 switch (type)
                 {
                     case ProductType.Product:
-                        laberText = @"شما محصولی ندارید. برای خریداری محصولات جدید از طریق لینک زیر به سایت مراجعه نمایید:";
+                        labelText = @"شما محصولی ندارید. برای خریداری محصولات جدید از طریق لینک زیر به سایت مراجعه نمایید:";
                         buttonText = "https://learning-portal.example/shop";
                         break;
                     case ProductType.Kit:
-                        laberText = @"شما پکیجی ندارید. برای خریداری پکیج های جدید از طریق لینک زیر به سایت مراجعه نمایید:";
+                        labelText = @"شما پکیجی ندارید. برای خریداری پکیج های جدید از طریق لینک زیر به سایت مراجعه نمایید:";
                         buttonText = "https://learning-portal.example/store";
                         break;
                     case ProductType.College:
-                        laberText = @"شما دوره ای ندارید. برای خریداری دوره های جدید از طریق لینک زیر به سایت مراجعه نمایید:";
+                        labelText = @"شما دوره ای ندارید. برای خریداری دوره های جدید از طریق لینک زیر به سایت مراجعه نمایید:";
                         buttonText = "https://learning-portal.example/college";
                         break;
                     case ProductType.SearchResult:
-                        laberText = @"شما محتوایی مطابق با الگوی جستجو ندارید. برای خریداری محتوای جدید از طریق لینک زیر به سایت مراجعه نمایید:";
+                        labelText = @"شما محتوایی مطابق با الگوی جستجو ندارید. برای خریداری محتوای جدید از طریق لینک زیر به سایت مراجعه نمایید:";
                         buttonText = "https://learning-portal.example";
                         break;
                     case ProductType.Bookmark:
@@ -1046,12 +1046,10 @@ namespace _pelteVik
                         // the hint appears only when no bookmark card was added.
                         if (FlowLayoutPanel_ProductList.Controls.Count != 0)
                             return;
-                        laberText = @"شما محتوایی نشانه گذاری نکرده اید. برای مشاهده محتوای جدید از طریق لینک زیر به سایت مراجعه نمایید:";
+                        labelText = @"شما محتوایی نشانه گذاری نکرده اید. برای مشاهده محتوای جدید از طریق لینک زیر به سایت مراجعه نمایید:";
                         buttonText = "https://learning-portal.example/pedia";
                         break;
                     default:
-                        laberText = "";
-                        buttonText = "";
                         return;
                 }
                 Label infoLabel = new Label()
@@ -1060,7 +1058,7 @@ namespace _pelteVik
                     Margin = new Padding(30, 10, 0, 0),
                     ForeColor = Color.Red,
                     Font = new Font(fontManager.iranSansFanum, 10),
-                    Text = laberText
+                    Text = labelText
                 };
                 Button openLinkButton = new Button()
                 {
@@ -1233,8 +1231,8 @@ namespace _pelteVik
                 basicPanel.Controls.Add(userNameLabel, 1, 0);
                 basicPanel.Controls.Add(userEmailLabel, 1, 1);
 
-                // Personal Infomation
-                TableLayoutPanel personalInfomationPanel = new TableLayoutPanel()
+                // Personal Information
+                TableLayoutPanel personalInformationPanel = new TableLayoutPanel()
                 {
                     Size = new Size(600, 130),
                     ColumnCount = 2,
@@ -1242,14 +1240,14 @@ namespace _pelteVik
                     BackColor = Color.White,
                     Margin = new Padding(30, 20, 0, 0)
                 };
-                personalInfomationPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 150f));
-                personalInfomationPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 450f));
-                personalInfomationPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 40f));
-                personalInfomationPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 30f));
-                personalInfomationPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 30f));
-                personalInfomationPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 30f));
+                personalInformationPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 150f));
+                personalInformationPanel.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 450f));
+                personalInformationPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 40f));
+                personalInformationPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 30f));
+                personalInformationPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 30f));
+                personalInformationPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 30f));
 
-                Label personalInfomationLabel = new Label()
+                Label personalInformationLabel = new Label()
                 {
                     Text = @"اطلاعات شخصی",
                     TextAlign = ContentAlignment.MiddleLeft,
@@ -1299,14 +1297,14 @@ namespace _pelteVik
                     Dock = DockStyle.Fill
                 };
                 // The heading spans both columns, and the caption/value pairs fill rows 1 to 3.
-                personalInfomationPanel.SetColumnSpan(personalInfomationLabel, 2);
-                personalInfomationPanel.Controls.Add(personalInfomationLabel, 0, 0);
-                personalInfomationPanel.Controls.Add(full_nameCaptionLabel, 0, 1);
-                personalInfomationPanel.Controls.Add(full_nameLabel, 1, 1);
-                personalInfomationPanel.Controls.Add(mobileCaptionLabel, 0, 2);
-                personalInfomationPanel.Controls.Add(mobileLabel, 1, 2);
-                personalInfomationPanel.Controls.Add(jobCaptionLabel, 0, 3);
-                personalInfomationPanel.Controls.Add(jobLabel, 1, 3);
+                personalInformationPanel.SetColumnSpan(personalInformationLabel, 2);
+                personalInformationPanel.Controls.Add(personalInformationLabel, 0, 0);
+                personalInformationPanel.Controls.Add(full_nameCaptionLabel, 0, 1);
+                personalInformationPanel.Controls.Add(full_nameLabel, 1, 1);
+                personalInformationPanel.Controls.Add(mobileCaptionLabel, 0, 2);
+                personalInformationPanel.Controls.Add(mobileLabel, 1, 2);
+                personalInformationPanel.Controls.Add(jobCaptionLabel, 0, 3);
+                personalInformationPanel.Controls.Add(jobLabel, 1, 3);
 
                 // Educational information
                 TableLayoutPanel educationInformationPanel = new TableLayoutPanel()
@@ -1384,7 +1382,7 @@ namespace _pelteVik
 
                 FlowLayoutPanel_ProductList.Controls.Add(openLinkButton);
                 FlowLayoutPanel_ProductList.Controls.Add(basicPanel);
-                FlowLayoutPanel_ProductList.Controls.Add(personalInfomationPanel);
+                FlowLayoutPanel_ProductList.Controls.Add(personalInformationPanel);
                 FlowLayoutPanel_ProductList.Controls.Add(educationInformationPanel);
             }
         }
