@@ -2112,10 +2112,10 @@ namespace _pelteVik
                     fileIsAvailable = false;
                     // Only CD/DVD drives that report ready are searched; an empty tray is not
                     // ready and is skipped.
-                    var DVDdriveNames = DriveInfo.GetDrives().Where(d => d.DriveType == DriveType.CDRom && d.IsReady);
-                    if (DVDdriveNames != null && DVDdriveNames.Count() > 0)
+                    var DVDdrives = DriveInfo.GetDrives().Where(d => d.DriveType == DriveType.CDRom && d.IsReady);
+                    if (DVDdrives != null && DVDdrives.Count() > 0)
                     {
-                        foreach (var DVD in DVDdriveNames)
+                        foreach (var DVD in DVDdrives)
                         {
                             var foundFile = Helper.FindFileInDrive(file.new_name, DVD.Name);
                             if (!string.IsNullOrEmpty(foundFile))
@@ -2143,9 +2143,9 @@ namespace _pelteVik
                     if (result == DialogResult.Yes)
                     {
                         // using disposes the download form once its modal run ends.
-                        using (var ps = new DownloadForm(fileAddress, file.url))
+                        using (var downloadForm = new DownloadForm(fileAddress, file.url))
                         {
-                            DialogResult r = ps.ShowDialog();
+                            DialogResult r = downloadForm.ShowDialog();
                             if (r != DialogResult.OK)
                             {
                                 MessageBox.Show(@"خطا در دانلود فایل", @"پیام سیستم", MessageBoxButtons.OK);
